@@ -29,7 +29,7 @@ namespace UserModule_SERIAL_CONCATENATE_2
                 __SignalEventArg__.SourceCodeLine = 29;
 
                 // Concatenate inputs with two spaces between them
-                ((Crestron.Logos.SplusObjects.CrestronString)COMBINED).UpdateValue((Crestron.Logos.SplusObjects.CrestronString)INPUT1 + "  " + (Crestron.Logos.SplusObjects.CrestronString)INPUT2);
+                COMBINED.UpdateValue((Crestron.Logos.SplusObjects.CrestronString)INPUT1 + "  " + (Crestron.Logos.SplusObjects.CrestronString)INPUT2);
             }
             catch (System.Exception e)
             {
