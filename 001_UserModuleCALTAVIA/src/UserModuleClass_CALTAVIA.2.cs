@@ -547,9 +547,9 @@ public partial class UserModuleClass_CALTAVIA
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             __context__.SourceCodeLine = 263;
-            SENDFEEDBACK (  __context__ , (CrestronString)"d10001=1", ( ushort )( 0 ) ) ; 
+            SENDFEEDBACK (  __context__ , (CrestronString)"d10001=1\u0003", ( ushort )( 0 ) ) ; 
             __context__.SourceCodeLine = 264;
-            SENDFEEDBACK (  __context__ , (CrestronString)"d10001=0", ( ushort )( 0 ) ) ; 
+            SENDFEEDBACK (  __context__ , (CrestronString)"d10001=0\u0003", ( ushort )( 0 ) ) ; 
             
             
         }
