@@ -876,7 +876,7 @@ namespace UserModule_WEATHER_WBUG
                 __context__.SourceCodeLine = 445;
                 INDEX = (ushort) ( Functions.Find( "&amp;deg;" , HTMLIN ) ) ; 
                 __context__.SourceCodeLine = 446;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (INDEX > 0))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (INDEX == 1))  ) ) 
                     { 
                     __context__.SourceCodeLine = 447;
                     ISOLATED  .UpdateValue ( ISOLATED + "º"  ) ; 
