@@ -693,7 +693,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                                                     
                                                     else 
                                                         { 
-                                                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue ( Functions.Find( "http:" , CURRENTTRACKURL__DOLLAR__ ))|| Functions.TestForTrue ( Functions.Find( "mms:" , CURRENTTRACKURL__DOLLAR__ )))|| Functions.TestForTrue ( Functions.Find( "rtmp:" , CURRENTTRACKURL__DOLLAR__ )) )) )  ) ) 
+                                                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue ( Functions.Find( "http:" , CURRENTTRACKURL__DOLLAR__ ))|| Functions.TestForTrue ( Functions.Find( "mms:" , CURRENTTRACKURL__DOLLAR__ ))))|| Functions.TestForTrue ( Functions.Find( "rtmp:" , CURRENTTRACKURL__DOLLAR__ )) ) )  ) ) 
                                                             { 
                                                             CTREMOTESERVICE = (ushort) ( 9 ) ; 
                                                             CURRENTSONGRATEABLE .Value = (ushort) ( 0 ) ; 

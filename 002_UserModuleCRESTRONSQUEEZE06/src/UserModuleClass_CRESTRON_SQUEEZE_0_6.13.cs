@@ -253,7 +253,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 // Always joins all three slots, so a one-line notice ends in two spaces.
                 TEMPSTR1  .UpdateValue ( TEMPSTARR[ 0 ] + " " + TEMPSTARR[ 1 ] + " " + TEMPSTARR[ 2 ]  ) ; 
                 __context__.SourceCodeLine = 4843;
-                ((Crestron.Logos.SplusObjects.CrestronString)SHOWBRIEFLY__DOLLAR__) .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Left( PARSEPERCENT( __context__ , TEMPSTR1 ), (int)( 255) )  ) ; 
+                SHOWBRIEFLY__DOLLAR__  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Left( PARSEPERCENT( __context__ , TEMPSTR1 ), (int)( 255) )  ) ; 
                 __context__.SourceCodeLine = 4844;
                 // The time for Pulse is given in hundredths of a second, so 300 holds SHOWBRIEFLY
                 // high for about 3 seconds.

@@ -374,7 +374,6 @@ private object PLAYERSSELECT_OnPush_40 ( Object __EventInfo__ )
 			if ( Functions.TestForTrue  ( ( Functions.BoolToInt( I <= NUMBEROFPLAYERS  .UshortValue ))  ) ) 
 				{
 				__context__.SourceCodeLine = 5494;
-				I = (ushort) ( I + FIRSTPLAYERS ) ; 
 				__context__.SourceCodeLine = 5495;
 				// The old id is still in PLAYERID__DOLLAR__ here, which is why the unsubscribe
 				// must come before the update on the next step.
@@ -475,7 +474,6 @@ private object PLAYERSSYNCTOG_OnPush_41 ( Object __EventInfo__ )
 			if ( Functions.TestForTrue  ( ( Functions.BoolToInt( I <= NUMBEROFPLAYERS  .UshortValue ))  ) ) 
 				{
 				__context__.SourceCodeLine = 5531;
-				I = (ushort) ( I + FIRSTPLAYERS ) ; 
 				__context__.SourceCodeLine = 5532;
 				if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.TestForTrue(Functions.BoolToInt(PLAYERSID[ I ] != PLAYERID__DOLLAR__))) || (Functions.TestForTrue(Functions.BoolToInt(PLAYERSSYNCED[ I ] .Value == 1))) ))  ) ) 
 					{

@@ -6,10 +6,10 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
     {
         
         /// <summary>
-        /// Requests one page of dynamic playlists, starting at FIRSTDYNAMIC and holding
-        /// NUMBEROFLIST rows. With FIRSTDYNAMIC 0 and NUMBEROFLIST 10 the line sent is
-        /// "dynamicplaylist playlists 1 0 10 " followed by CR LF. The trailing space before CR LF
-        /// is part of the shared request format used by every page request here.
+        /// Requests one page of dynamic playlists for the current player, starting at FIRSTDYNAMIC
+        /// and holding NUMBEROFLIST rows. With player id "p", FIRSTDYNAMIC 0 and NUMBEROFLIST 10
+        /// the line sent is "p dynamicplaylist playlists 1 0 10 " followed by CR LF. The trailing
+        /// space before CR LF is part of the shared request format used by every page request here.
         /// </summary>
         private void DYNAMICREFRESH_FN ( Crestron.Logos.SplusObjects.SplusExecutionContext __context__ )
             { 
@@ -22,7 +22,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             
             
             __context__.SourceCodeLine = 745;
-            TEMPSTR  .UpdateValue ( "dynamicplaylist playlists 1 " + Functions.ItoA (  (int) ( FIRSTDYNAMIC ) ) + " " + Functions.ItoA (  (int) ( NUMBEROFLIST  .UshortValue ) ) + " \x0D\x0A"  ) ; 
+            TEMPSTR  .UpdateValue ( PLAYERID__DOLLAR__ + " dynamicplaylist playlists 1 " + Functions.ItoA (  (int) ( FIRSTDYNAMIC ) ) + " " + Functions.ItoA (  (int) ( NUMBEROFLIST  .UshortValue ) ) + " \x0D\x0A"  ) ; 
             __context__.SourceCodeLine = 746;
             __context__.SourceCodeLine = 747;
             Functions.SocketSend ( TCPCLIENT , TEMPSTR ) ; 
@@ -153,7 +153,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             
             
             __context__.SourceCodeLine = 789;
-            TEMPSTR  .UpdateValue ( "custombrowse browse " + Functions.ItoA (  (int) ( FIRSTCB ) ) + " " + Functions.ItoA (  (int) ( NUMBEROFLIST  .UshortValue ) ) + " " + RESTRICTORCB + " " + RESTRICTOR2CB + " \x0D\x0A"  ) ; 
+            TEMPSTR  .UpdateValue ( PLAYERID__DOLLAR__ + " custombrowse browse " + Functions.ItoA (  (int) ( FIRSTCB ) ) + " " + Functions.ItoA (  (int) ( NUMBEROFLIST  .UshortValue ) ) + " " + RESTRICTORCB + " " + RESTRICTOR2CB + " \x0D\x0A"  ) ; 
             __context__.SourceCodeLine = 790;
             __context__.SourceCodeLine = 791;
             Functions.SocketSend ( TCPCLIENT , TEMPSTR ) ; 

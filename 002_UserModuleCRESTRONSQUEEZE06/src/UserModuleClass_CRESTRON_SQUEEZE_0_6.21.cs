@@ -80,29 +80,29 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 PROGINTRACKSTAT = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6303;
                 // These counters start from zero on every start-up.
-                INCOUNT = (short) ( 0 ) ; 
+                INCOUNT = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6304;
-                INCOUNTNP = (short) ( 0 ) ; 
+                INCOUNTNP = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6306;
                 // The first-item positions for every list are reset, so that browsing starts at
                 // the top of each list.
-                FIRSTGENRE = (uint) ( 0 ) ; 
+                FIRSTGENRE = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6307;
-                FIRSTARTIST = (uint) ( 0 ) ; 
+                FIRSTARTIST = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6308;
-                FIRSTALBUM = (uint) ( 0 ) ; 
+                FIRSTALBUM = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6309;
-                FIRSTTITLE = (uint) ( 0 ) ; 
+                FIRSTTITLE = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6310;
-                FIRSTPLAYLIST = (uint) ( 0 ) ; 
+                FIRSTPLAYLIST = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6311;
-                FIRSTNOWPLAYING = (uint) ( 0 ) ; 
+                FIRSTNOWPLAYING = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6312;
-                FIRSTDYNAMIC = (uint) ( 0 ) ; 
+                FIRSTDYNAMIC = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6313;
-                FIRSTFAVORITES = (uint) ( 0 ) ; 
+                FIRSTFAVORITES = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6314;
-                FIRSTPLAYERS = (uint) ( 0 ) ; 
+                FIRSTPLAYERS = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 6315;
                 // The restrictors are cleared so that the first requests are not filtered by a
                 // leftover genre, artist, album or playlist.
@@ -475,7 +475,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                                 // length will shift or cut off the digits passed to Atoi.
                                 RESPONSE  .UpdateValue ( Functions.Mid ( RESPONSE ,  (int) ( 34 ) ,  (int) ( (Functions.Length( RESPONSE ) - 35) ) )  ) ; 
                                 __context__.SourceCodeLine = 6477;
-                                PARSE_TIME (  __context__ , (int)( Functions.Atoi( RESPONSE ) )) ; 
+                                PARSE_TIME (  __context__ , (ushort)( Functions.Atoi( RESPONSE ) )) ; 
                                 } 
                             
                             else 

@@ -1185,5 +1185,12 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6 {
             
         }
         
+        public UserModuleClass_CRESTRON_SQUEEZE_0_6 ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        [SplusStructAttribute(-1, true, false)]
+        public class SplusNVRAM : SplusStructureBase {
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+        }
+        
     }
 }

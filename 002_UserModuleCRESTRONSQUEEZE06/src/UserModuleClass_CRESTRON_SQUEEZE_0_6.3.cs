@@ -39,7 +39,6 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 } 
             
             __context__.SourceCodeLine = 1364;
-            LISTFIRST [ 1] = (ushort) ( FIRSTPLAYERS ) ; 
             __context__.SourceCodeLine = 1365;
             PLAYERSREFRESH_FN (  __context__ ) ; 
         }
@@ -241,7 +240,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 __context__.SourceCodeLine = 1409;
                 ARTISTSREFRESH_FN (  __context__ ) ; 
                 __context__.SourceCodeLine = 1410;
-                ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1] ) ; 
+                LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1] ) ; 
                 } 
             
             
@@ -367,7 +366,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 __context__.SourceCodeLine = 1460;
                 ALBUMSREFRESH_FN (  __context__ ) ; 
                 __context__.SourceCodeLine = 1461;
-                ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1] ) ; 
+                LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1] ) ; 
                 } 
             
             
@@ -453,7 +452,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                     __context__.SourceCodeLine = 1501;
                     TITLESREFRESH_FN (  __context__ ) ; 
                     __context__.SourceCodeLine = 1502;
-                    ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1] ) ; 
+                    LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1] ) ; 
                     } 
                 
                 else 

@@ -445,7 +445,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             // only after the request is issued.
             SEARCHREFRESH_FN (  __context__ ) ; 
             __context__.SourceCodeLine = 2237;
-            ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1]  ) ; 
+            LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1]  ) ; 
             
             
             return ; 
@@ -495,7 +495,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             __context__.SourceCodeLine = 2255;
             GENRESREFRESH_FN (  __context__ ) ; 
             __context__.SourceCodeLine = 2256;
-            ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1]  ) ; 
+            LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1]  ) ; 
             
             
             return ; 
@@ -543,7 +543,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             __context__.SourceCodeLine = 2274;
             ARTISTSREFRESH_FN (  __context__ ) ; 
             __context__.SourceCodeLine = 2275;
-            ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1]  ) ; 
+            LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1]  ) ; 
             
             
             return ; 
@@ -592,7 +592,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             __context__.SourceCodeLine = 2293;
             ALBUMSREFRESH_FN (  __context__ ) ; 
             __context__.SourceCodeLine = 2294;
-            ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1]  ) ; 
+            LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1]  ) ; 
             
             
             return ; 
@@ -653,7 +653,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             __context__.SourceCodeLine = 2317;
             TITLESREFRESH_FN (  __context__ ) ; 
             __context__.SourceCodeLine = 2318;
-            ((Crestron.Logos.SplusObjects.CrestronString)LISTNAME__DOLLAR__) .UpdateValue ( LISTNAME [ 1]  ) ; 
+            LISTNAME__DOLLAR__  .UpdateValue ( LISTNAME [ 1]  ) ; 
             
             
             return ; 

@@ -159,6 +159,8 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
             
             
             __context__.SourceCodeLine = 2375;
+            // The escapes are cut from a copy, so the caller's raw text (PLAYLISTRAW, PLAYERSID_RAW) is kept.
+            PARSE__DOLLAR__ = PARSE__DOLLAR__ + "" ;
             PPOS = (ushort) ( 1 ) ; 
             __context__.SourceCodeLine = 2376;
             TEMP1__DOLLAR__  .UpdateValue ( ""  ) ; 

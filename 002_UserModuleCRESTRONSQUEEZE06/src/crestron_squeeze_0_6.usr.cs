@@ -579,7 +579,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
         // On the first page (FIRSTARTIST 0) with a genre chosen, one fewer artist is requested
         // (NUMBEROFLIST - 1). For example, a 10-row page asks for 9. ARTISTSLISTTOP records which
         // case was taken. It is 1 only in this case.
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( ACTIVEGENRE ) > 0 ))  )) && Functions.TestForTrue ( Functions.BoolToInt( FIRSTARTIST == 0 )))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( ACTIVEGENRE ) > 0 ))  ) && Functions.TestForTrue ( Functions.BoolToInt( FIRSTARTIST == 0 ))))  ) ) 
             { 
             __context__.SourceCodeLine = 668;
             ARTISTSLISTTOP = (ushort) ( 1 ) ; 

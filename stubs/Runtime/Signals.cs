@@ -154,6 +154,7 @@ namespace Crestron.Logos.SplusObjects
     public class UShortParameter
     {
         public UShortParameter(uint join, SplusObject owner) { }
+        public UShortParameter(uint join, uint arrayBase, SplusObject owner) : this(join, owner) { }
         public ushort Value { get; set; }
     }
 

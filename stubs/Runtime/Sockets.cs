@@ -31,16 +31,19 @@ namespace Crestron.Logos.SplusObjects
             lock (owner.Sockets) owner.Sockets.Add(this);
         }
 
-        protected void Status(short status, HandlerList also = null) => Owner.Post(() =>
+        /// <summary>Sets the status and raises <paramref name="also"/> (connect/disconnect), then
+        /// OnSocketStatus as an event of its own, so a connect handler that keeps running does not hold it.</summary>
+        protected void Status(short status, HandlerList also = null)
         {
-            SocketStatus = status;
+            Owner.Post(() => { SocketStatus = status; return also == null ? null : Handlers(also, status); });
+            Owner.Post(() => Handlers(OnSocketStatus, status));
+        }
+
+        static Action Handlers(HandlerList list, short status)
+        {
             var info = new SocketEventInfo(status);
-            return () =>
-            {
-                if (also != null) foreach (var h in also.ToArray()) h.Handler(info);
-                foreach (var h in OnSocketStatus.ToArray()) h.Handler(info);
-            };
-        });
+            return () => { foreach (var h in list.ToArray()) h.Handler(info); };
+        }
 
         /// <summary>Reads the connection until it ends; received bytes go to SocketRxBuf first.</summary>
         protected void Read(TcpClient connection)
