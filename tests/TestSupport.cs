@@ -27,7 +27,6 @@ namespace Tests
         public void Set(params string[] assignments) { foreach (var a in assignments) Host.Set(a); }
 
         public string[] Lines { get { lock (lines) return lines.ToArray(); } }
-        public string[] Traces { get { lock (lines) return traces.ToArray(); } }
 
         /// <summary>Waits for a printed line that matches; fails after the timeout.</summary>
         public string WaitFor(Func<string, bool> match, int ms = 5000, bool trace = false)

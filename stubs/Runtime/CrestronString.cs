@@ -12,8 +12,6 @@ namespace Crestron.Logos.SplusObjects
         public const int Unbounded = 65535;
         string value = "";
         public int MaxLength { get; }
-        /// <summary>A growable buffer (socket receive buffer, BUFFER_INPUT): Gather waits on it.</summary>
-        internal bool IsBuffer;
 
         public CrestronString(CrestronStringEncoding encoding, int maxLength, SplusObject owner) : this(maxLength, owner) { }
         public CrestronString(int maxLength, SplusObject owner) { MaxLength = maxLength; }

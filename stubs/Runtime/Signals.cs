@@ -105,7 +105,7 @@ namespace Crestron.Logos.SplusObjects
     /// <summary>A BUFFER_INPUT: what arrives is appended; the module consumes it.</summary>
     public class BufferInput : StringInput
     {
-        public BufferInput(uint join, int maxLength, SplusObject owner) : base(join, maxLength, owner) { IsBuffer = true; }
+        public BufferInput(uint join, int maxLength, SplusObject owner) : base(join, maxLength, owner) { }
         protected override void Take(string text) => Append(text);
     }
 

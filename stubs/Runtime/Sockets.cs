@@ -27,7 +27,7 @@ namespace Crestron.Logos.SplusObjects
         protected SocketInfo(int bufferSize, SplusObject owner)
         {
             Owner = owner;
-            SocketRxBuf = new CrestronString(bufferSize, owner) { IsBuffer = true };
+            SocketRxBuf = new CrestronString(bufferSize, owner);
             lock (owner.Sockets) owner.Sockets.Add(this);
         }
 
@@ -56,7 +56,7 @@ namespace Crestron.Logos.SplusObjects
                 while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
                 {
                     SocketRxBuf.Append(Encoding.Latin1.GetString(buffer, 0, n));
-                    Owner.Post(() => () => { var info = new SocketEventInfo(2); foreach (var h in OnSocketReceive.ToArray()) h.Handler(info); });
+                    Owner.Post(() => Handlers(OnSocketReceive, 2));
                 }
             }
             catch (Exception) { }
