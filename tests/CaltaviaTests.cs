@@ -194,7 +194,7 @@ namespace Tests
             using var _ = run; using var __ = panel;
             panel.Send("i=1" + E);
             panel.Until("s6= " + E);
-            Assert.Equal("d17922=1" + E + "d17931=1" + E + "d17932=0" + E, panel.Sync());
+            Assert.Equal("d17922=1" + E + "d17931=1" + E + "d17932=1" + E, panel.Sync());
         }
 
         [Fact]
@@ -215,7 +215,7 @@ namespace Tests
             var (run, panel) = Start();
             using var _ = run; using var __ = panel;
             run.Set("SYSTEMBARTOGGLE=1", "SYSTEMBARSHOW=1", "SYSTEMBARHIDE=1", "REQUESTVERSION=1");
-            Assert.Equal("d17922=1" + E + "d17931=1" + E + "d17932=0" + E + "d10001=1" + E, panel.Until("d10001=0" + E));
+            Assert.Equal("d17922=1" + E + "d17931=1" + E + "d17932=1" + E + "d10001=1" + E, panel.Until("d10001=0" + E));
         }
 
         [Fact]

@@ -240,7 +240,7 @@ public partial class UserModuleClass_CALTAVIA
         if ( Functions.TestForTrue  ( ( SYSTEMBARHIDE  .Value)  ) ) 
             {
             __context__.SourceCodeLine = 156;
-            LOCALFEEDBACKSTRING  .UpdateValue ( LOCALFEEDBACKSTRING + "d17932=0\u0003"  ) ; 
+            LOCALFEEDBACKSTRING  .UpdateValue ( LOCALFEEDBACKSTRING + "d17932=1\u0003"  ) ; 
             }
         
         __context__.SourceCodeLine = 158;

@@ -274,7 +274,7 @@ public partial class UserModuleClass_CALTAVIA
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             __context__.SourceCodeLine = 350;
-            SENDFEEDBACK (  __context__ , (CrestronString)"d17932=0\u0003", ( ushort )( 0 ) ) ; 
+            SENDFEEDBACK (  __context__ , (CrestronString)"d17932=1\u0003", ( ushort )( 0 ) ) ; 
             
             
         }
