@@ -284,6 +284,10 @@ namespace Tests
             s.Expect(Is.In("COVERFLOW=1"), "LIST$[1]=Sol de Medianoche", "LISTCOVERFLOWARTIST[1]=Alma Rivera",
                 "LISTCOVERURL[1]=http://127.0.0.1:9000/music/11/cover_200x200.png", "LIST$[3]=Nocturnes for a Rain");
             s.Expect(Is.In("COVERFLOW=0"), "LISTCOVERFLOWARTIST[1]= ", "LIST$[1]=Blue Hour Sessions (Juniper Sax Quartet)");
+            s.Expect(Is.In("JUMP_HOME", "SEARCH_IN$=lanterns"), "LISTNAME$=\"lanterns\" anywhere", "LIST$[1]=Paper Lanterns");
+            s.Expect(Is.In("COVERFLOW=1", "COVERFLOW=0"), "LISTNAME$=lanterns in Albums", "LIST$[1]=Paper Lanterns (Harbor Lights)");
+            s.Expect(Is.In("LISTSELECT[1]"), "LISTNAME$=Titles in Paper Lanterns");
+            s.Expect(Is.In("LIST_BACK"), "LISTNAME$=lanterns in Albums", "LIST$[1]=Paper Lanterns (Harbor Lights)");
         }
 
         [Fact]

@@ -265,7 +265,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                                                 __context__.SourceCodeLine = 5007;
                                                 LISTSEARCHRS [ 1]  = (ushort) ( 0 ) ; 
                                                 __context__.SourceCodeLine = 5008;
-                                                LISTRESTRICTOR [ 1]  .UpdateValue ( ""  ) ; 
+                                                LISTRESTRICTOR [ 1]  .UpdateValue ( RESTRICTORALBUMS  ) ; 
                                                 __context__.SourceCodeLine = 5009;
                                                 FIRSTALBUM = (ushort) ( 0 ) ; 
                                                 __context__.SourceCodeLine = 5010;
@@ -296,6 +296,7 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                                                     __context__.SourceCodeLine = 5021;
                                                     LISTRESTRICTOR [ 1]  .UpdateValue ( ""  ) ; 
                                                     __context__.SourceCodeLine = 5022;
+                                                    FIRSTALBUM = (ushort) ( 0 ) ; 
                                                     LISTFIRST [ 1]  = (ushort) ( 0 ) ; 
                                                     __context__.SourceCodeLine = 5023;
                                                     ALBUMSREFRESH_FN (  __context__  ) ; 
