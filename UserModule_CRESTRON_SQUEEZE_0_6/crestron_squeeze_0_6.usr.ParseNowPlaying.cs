@@ -255,9 +255,9 @@ namespace UserModule_CRESTRON_SQUEEZE_0_6
                 else 
                     { 
                     __context__.SourceCodeLine = 2585;
-                    // For the last entry the slice runs to the end, minus one character. Example:
-                    // reply length 400 and PARSEINDEX 300 gives 99 characters, positions 300 to
-                    // 398, so the reply's final character is left out.
+                    // For the last entry the slice runs to the end, less the CR LF that Gather
+                    // keeps there. Example: reply length 400 and PARSEINDEX 300 gives 99
+                    // characters, positions 300 to 398, leaving out the CR LF at 399 and 400.
                     TEMPRESPONSE  .UpdateValue ( Functions.Mid (  INNOWPLAYING__DOLLAR__ , (int)( PARSEINDEX ) , (int)( (Functions.Length( INNOWPLAYING__DOLLAR__ ) - PARSEINDEX - 1) )  )  ) ; 
                     } 
                 
